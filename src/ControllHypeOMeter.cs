@@ -127,6 +127,7 @@ public class ControllHypeOMeter : MonoBehaviour
         else
         {
             this.animator.Play(newState);
+            this.currentState = newState;
         }
     }
 }

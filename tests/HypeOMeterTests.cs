@@ -26,8 +26,9 @@ public class HypeOMeterTests
     [Fact]
     public void MissesPlayTheLoseStateOfTheOldLevelThenResetIt()
     {
-        Assert.Equal("FillBaro\nmultiplier 1\nHype1\nmultiplier 1\nHype2\nmultiplier 2\nHype3\nmultiplier 4\n"
-            + "Hype3lose\nmultiplier 1\nHype1\nmultiplier 1\nmultiplier 1\nHype2\nmultiplier 2\n",
-            Run("-1", "1", "1", "1", "-1", "1", "NaN", "1"));
+        Assert.Equal("FillBaro\nmultiplier 1\nmultiplier 1\nHype1\nmultiplier 1\nHype2\nmultiplier 2\n"
+            + "Hype3\nmultiplier 4\nHype3lose\nmultiplier 1\nHype1\nmultiplier 1\nmultiplier 1\n"
+            + "Hype2\nmultiplier 2\n",
+            Run("-1", "-1", "1", "1", "1", "-1", "1", "NaN", "1"));
     }
 }
